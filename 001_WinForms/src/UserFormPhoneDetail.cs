@@ -1,4 +1,3 @@
-using CDR_RawData;
 using System;
 
 namespace WinForms

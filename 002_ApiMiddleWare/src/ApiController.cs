@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Threading.Tasks;
 using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
@@ -53,10 +54,58 @@ namespace Natural
         {
             CDataProtocol* p_Protocol = mx_WStatus;
 
-            Module1.dus((CDataCommunication*)p_Protocol);
+            NativeModule.StatusNewLine((CDataCommunication*)p_Protocol);
 
             /* Disposed GC !!! */
             GC.KeepAlive(this);
+        }
+
+        public unsafe void StateWriteLine(String p_text)
+        {
+            NativeModule.StatusWrite((CDataCommunication*)mx_WStatus, p_text);
+            StateWriteLine();
+        }
+
+        /* Html page of lines */
+        private static String HtmlPage(String p_title, IEnumerable<String> p_lines)
+        {
+            String adm_data = "<html>\r\n<head><meta charset=\"utf-8\"><title>" + p_title + "</title></head>\r\n<body>\r\n";
+            foreach (String line in p_lines)
+            {
+                adm_data = adm_data + WebUtility.HtmlEncode(line) + "<br>\r\n";
+            }
+            return adm_data + "</body>\r\n</html>\r\n";
+        }
+
+        /* [GET] Present the Window status */
+        public unsafe Task<ApiResponse> Natural(ApiRequest request)
+        {
+            StateWriteLine(string.Format("Received request => {0} : {1}", request.Method, request.Url.ToString()));
+
+            String[] lines = NativeModule.StatusLines((CDataCommunication*)mx_WStatus);
+            return Task.FromResult(new ApiResponse(HtmlPage("Natural Billing : Window status", lines),
+                                                   200,
+                                                   string.Empty,
+                                                   "text/html"
+                                                   ));
+        }
+
+        /* [GET] Present the last result of each dialog */
+        public unsafe Task<ApiResponse> Billing(ApiRequest request)
+        {
+            StateWriteLine(string.Format("Received request => {0} : {1}", request.Method, request.Url.ToString()));
+
+            Dictionary<String, String> results = NativeModule.FormsResults(mx_Manager);
+            List<String> lines;
+            lock (results)
+            {
+                lines = new List<String>(results.Values);
+            }
+            return Task.FromResult(new ApiResponse(HtmlPage("Natural Billing : Forms", lines),
+                                                   200,
+                                                   string.Empty,
+                                                   "text/html"
+                                                   ));
         }
 
         /*************/

@@ -17,7 +17,7 @@ namespace WinForms
       {
         try
         {
-          this.ix();
+          this.DisposeComponents();
         } 
         finally
         {
@@ -504,6 +504,7 @@ namespace WinForms
       m_ButtonCancel.TabIndex = 5;
       m_ButtonCancel.Text = "Cancel";
       m_ButtonCancel.UseVisualStyleBackColor = true;
+      m_ButtonCancel.Click += new EventHandler(ButtonCancel_Click);
       m_ButtonOK.Font = new Font("Microsoft Sans Serif", 9f,
         FontStyle.Regular, GraphicsUnit.Point, 222);
       m_ButtonOK.Location = new Point(140, 245);
@@ -513,6 +514,7 @@ namespace WinForms
       m_ButtonOK.TabIndex = 4;
       m_ButtonOK.Text = "OK";
       m_ButtonOK.UseVisualStyleBackColor = true;
+      m_ButtonOK.Click += new EventHandler(ButtonOK_Click);
       AutoScaleDimensions = new SizeF(6f, 13f);
       AutoScaleMode = AutoScaleMode.Font;
       Controls.Add(m_GroupBox);
@@ -521,6 +523,7 @@ namespace WinForms
       MinimumSize = new Size(630, 300);
       Name = "UserFormFrontDetail";
       Size = new Size(630, 300);
+      Load += new EventHandler(OnLoaded);
       m_GroupBox.ResumeLayout(false);
       m_GroupBox.PerformLayout();
       m_NumAccessCode.EndInit();

@@ -518,6 +518,42 @@ namespace Natural
 			GC.KeepAlive(this);
 		}
 
+		public unsafe void StateWrite(string text)
+		{
+			NativeModule.StatusWrite((CDataCommunication*)mx_WStatus, text);
+			GC.KeepAlive(this);
+		}
+
+		public void StateWriteLine(string text)
+		{
+			StateWrite(text);
+			StateWriteLine();
+		}
+
+		private void SendResponse(HttpListenerResponse reply, ApiResponse response)
+		{
+			string 					text;
+			byte[] 					bytes;
+			Stream					ostream;
+
+			text = string.IsNullOrEmpty(response.Content) 
+						? response.Error : response.Content;
+			bytes = Encoding.UTF8.GetBytes(text ?? string.Empty);
+
+			reply.ContentType = response.ContentType;
+			reply.ContentEncoding = Encoding.UTF8;
+			reply.StatusCode = response.StatusCode;
+			reply.ContentLength64 = bytes.LongLength;
+
+			ostream = reply.OutputStream;
+
+			ostream.Write(bytes, 0, bytes.Length);
+			ostream.Close();
+
+			reply.Close();
+			GC.KeepAlive(this);
+		}
+
 		public void Stop()
 		{
 			if (m_Listener != null)
@@ -531,6 +567,37 @@ namespace Natural
 			GC.KeepAlive(this);
 			
 			return task;
+		}
+
+		private void StartSync()
+		{
+			HttpListener 		nl;
+			string 				template;
+
+		//// Create an HTTP server listener
+
+			nl = new HttpListener();
+			m_Listener = nl;
+			nl.Prefixes.Add(m_UrlString);
+
+		//// Receive and handle incoming requests 
+		
+			try
+			{
+				m_Listener.Start();
+				RestReceive();
+			}
+			catch (HttpListenerException e)
+			{
+				template = "HttpListenerException : {0}";
+				StateWriteLine(string.Format(template, e.Message));
+			}
+			catch (Exception e)
+			{
+				template = "An unexpected error occurred : {0}";
+				StateWriteLine(string.Format(template, e.Message));
+			}
+			GC.KeepAlive(this);
 		}
 
 		public void Start()

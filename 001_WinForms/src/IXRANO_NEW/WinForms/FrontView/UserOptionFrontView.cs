@@ -121,19 +121,19 @@ namespace WinForms
 
 		private void SearchArrange_Clicked(object sender, System.EventArgs e)
 		{
-			m_ModeSEARCH = (m_ModeSEARCH & 0xE) | 0x1;
+			m_ModeSEARCH = (m_ModeSEARCH & 0xE) | (m_CheckArrange.Checked ? 0x1 : 0);
 		}
 		private void SearchDepart_Clicked(object sender, System.EventArgs e)
 		{
-			m_ModeSEARCH = (m_ModeSEARCH & 0xD) | 0x2;
+			m_ModeSEARCH = (m_ModeSEARCH & 0xD) | (m_CheckDepart.Checked ? 0x2 : 0);
 		}
 		private void SearchParent_Clicked(object sender, System.EventArgs e)
 		{
-			m_ModeSEARCH = (m_ModeSEARCH & 0xB) | 0x4;
+			m_ModeSEARCH = (m_ModeSEARCH & 0xB) | (m_CheckParent.Checked ? 0x4 : 0);
 		}
 		private void SearchMember_Clicked(object sender, System.EventArgs e)
 		{
-			m_ModeSEARCH = (m_ModeSEARCH & 0x7) | 0x8;
+			m_ModeSEARCH = (m_ModeSEARCH & 0x7) | (m_CheckMember.Checked ? 0x8 : 0);
 		}
 
 		private void OptionName_Clicked(object sender, System.EventArgs e)
