@@ -15,24 +15,6 @@ namespace Natural.Tests
             return ((ToolStripMenuItem)window.MainMenuStrip.Items[menu]).DropDownItems.Cast<ToolStripItem>().Single(item => item.Text == text);
         }
 
-        /// <summary>Shows the main window, runs the test in it and closes it.</summary>
-        private static void WithWindow(Action<MainWindow> test)
-        {
-            Ui.Run(() =>
-            {
-                MainWindow window = new MainWindow();
-                window.Show();
-                try
-                {
-                    test(window);
-                }
-                finally
-                {
-                    window.Close();
-                }
-            });
-        }
-
         public static readonly TheoryData<string, string> Dialogs = new TheoryData<string, string>
         {
             { "AboutControl", "English" }, { "UserDemonstration", "Thai" }, { "SearchBasic", "English" },
@@ -49,7 +31,7 @@ namespace Natural.Tests
         [MemberData(nameof(Dialogs))]
         public void DialogOkHandsItsValuesToStatusAndBilling(string name, string language)
         {
-            WithWindow(window =>
+            Ui.WithWindow(window =>
             {
                 string expected = null;
                 Item(window, 1, language).PerformClick();
@@ -68,7 +50,7 @@ namespace Natural.Tests
                 Item(window, 0, name).PerformClick();
 
                 string line = Ui.Field<TextBox>(window, "m_Status").Lines.Single(l => l.StartsWith(name + " OK: "));
-                if (dialog_has_language(name))
+                if (HasLanguage(name))
                 {
                     Assert.Contains("Language=" + (language == "Thai" ? 0 : 1), line);
                 }
@@ -80,7 +62,118 @@ namespace Natural.Tests
             });
         }
 
-        private static bool dialog_has_language(string name)
+        [Fact]
+        public void CancelKeepsNoResultAndAllAppliesToAll()
+        {
+            Ui.WithWindow(window =>
+            {
+                Ui.WhenShown("UserAddTrunk", (form, dialog) => Ui.Click(dialog, "m_ButtonCancel"));
+                Item(window, 0, "UserAddTrunk").PerformClick();
+                Ui.WhenShown("UserEditionExtension", (form, dialog) =>
+                {
+                    ((UserEditionExtension)dialog).NickName = "Tom";
+                    Ui.Click(dialog, "m_ButtonAll");
+                });
+                Item(window, 0, "UserEditionExtension").PerformClick();
+
+                string[] lines = Ui.Field<TextBox>(window, "m_Status").Lines;
+                Assert.Contains("UserAddTrunk Cancel", lines);
+                Assert.Contains(lines, line => line.StartsWith("UserEditionExtension All: ") && line.Contains("NickName=Tom"));
+                string billing = Ui.Get("/billing");
+                Assert.DoesNotContain("UserAddTrunk", billing);
+                Assert.Contains("UserEditionExtension All: ", billing);
+            });
+        }
+
+        private static void AddDepartment(MainWindow window, string name, bool underFirst)
+        {
+            Ui.WhenShown("UserAddDepartment", (form, dialog) =>
+            {
+                ((UserAddDepartment)dialog).NameEnglish = name;
+                if (underFirst)
+                {
+                    Ui.WhenShown("UserChangeGroup", (group, change) => Ui.Click(change, "m_ButtonOK"));
+                    Ui.Click(dialog, "m_ButtonDepartment");
+                }
+                Ui.Click(dialog, "m_ButtonOK");
+            });
+            Item(window, 0, "UserAddDepartment").PerformClick();
+        }
+
+        [Fact]
+        public void DepartmentsAddedInThisRunAreOfferedAndChosen()
+        {
+            Ui.WithWindow(window =>
+            {
+                AddDepartment(window, "Sales", false);
+                AddDepartment(window, "Retail", true);
+                AddDepartment(window, "Service", false);
+
+                Ui.WhenShown("UserChangeGroup", (form, dialog) =>
+                {
+                    TreeView tree = Ui.Field<TreeView>(dialog, "m_TreeView");
+                    Assert.Equal(new[] { "Sales", "Service" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
+                    Assert.Equal("Retail", tree.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
+                    Assert.Same(tree.Nodes[0], tree.SelectedNode);
+                    tree.SelectedNode = tree.Nodes[1];
+                    Ui.Click(dialog, "m_ButtonOK");
+                });
+                Ui.WhenShown("UserAddTrunk", (form, dialog) =>
+                {
+                    Ui.WhenShown("UserChangeGroup", (group, change) =>
+                    {
+                        TreeView tree = Ui.Field<TreeView>(change, "m_TreeView");
+                        tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                        Ui.Click(change, "m_ButtonOK");
+                    });
+                    Ui.Click(dialog, "m_ButtonDepartment");
+                    Assert.Equal("Retail", ((UserAddTrunk)dialog).Department);
+                    Ui.Click(dialog, "m_ButtonOK");
+                });
+                Item(window, 0, "UserChangeGroup").PerformClick();
+                Item(window, 0, "UserAddTrunk").PerformClick();
+
+                Assert.Contains(Ui.Field<TextBox>(window, "m_Status").Lines, line => line.StartsWith("UserAddDepartment OK: ") && line.Contains("NameEnglish=Retail, Department=Sales"));
+                Assert.Contains(Ui.Field<TextBox>(window, "m_Status").Lines, line => line.StartsWith("UserAddTrunk OK: ") && line.Contains("Department=Retail"));
+            });
+        }
+
+        [Fact]
+        public void RealTimeOptionListsTheDisplayForms()
+        {
+            Ui.WithWindow(window =>
+            {
+                Ui.WhenShown("UserOptionPhoneRealTime", (form, dialog) =>
+                {
+                    UserOptionPhoneRealTime realtime = (UserOptionPhoneRealTime)dialog;
+                    Assert.Equal(new[] { "UserFormPhoneDetail", "UserFormPhoneDial", "UserFormPhoneRealTime", "UserFormPhoneSummary", "UserFormPhoneTraffic", "UserFormFrontDetail" },
+                        Ui.Field<ComboBox>(dialog, "m_OptionDisplay").Items.Cast<object>().Select(item => item.ToString()));
+                    realtime.setMessageSelected("UserFormPhoneSummary");
+                    Assert.Equal(3, realtime.getMessageSelected().Value);
+                    Ui.Click(dialog, "m_ButtonCancel");
+                });
+                Item(window, 0, "UserOptionPhoneRealTime").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void ServerAnswersWhileTheWindowIsOpen()
+        {
+            MainWindow closed = null;
+            Ui.WithWindow(window =>
+            {
+                Assert.Contains("Jane Smith", Ui.Get("/api/users/2"));
+                closed = window;
+            });
+            Ui.Run(() =>
+            {
+                Assert.True(closed.IsDisposed);
+                AggregateException refused = Assert.Throws<AggregateException>(() => Ui.Get("/api/users/2"));
+                Assert.IsType<HttpRequestException>(refused.InnerException);
+            });
+        }
+
+        private static bool HasLanguage(string name)
         {
             return name != "UserDemonstration" && name != "SearchBasic" && name != "SearchAdvance";
         }

@@ -6,6 +6,7 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using WinForms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -89,6 +90,24 @@ namespace Natural.Tests
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>Shows the main window (and so starts its REST server), runs the test in it and closes it.</summary>
+        public static void WithWindow(Action<MainWindow> test)
+        {
+            Run(() =>
+            {
+                MainWindow window = new MainWindow();
+                window.Show();
+                try
+                {
+                    test(window);
+                }
+                finally
+                {
+                    window.Close();
+                }
+            });
         }
 
         /// <summary>Shows a dialog in a window of its own, runs the test on it and closes it.</summary>

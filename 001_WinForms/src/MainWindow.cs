@@ -157,7 +157,6 @@ namespace WinForms
                 window.FormBorderStyle = FormBorderStyle.FixedDialog;
                 window.MaximizeBox = false;
                 window.MinimizeBox = false;
-                window.StartPosition = FormStartPosition.CenterParent;
                 window.ClientSize = dialog.Size;
                 window.Controls.Add(dialog);
 
