@@ -538,7 +538,7 @@ namespace Natural
 
 			text = string.IsNullOrEmpty(response.Content) 
 						? response.Error : response.Content;
-			bytes = Encoding.UTF8.GetBytes(text ?? string.Empty);
+			bytes = Encoding.UTF8.GetBytes(text);
 
 			reply.ContentType = response.ContentType;
 			reply.ContentEncoding = Encoding.UTF8;
