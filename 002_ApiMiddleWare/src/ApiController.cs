@@ -67,14 +67,18 @@ namespace Natural
         }
 
         /* Html page of lines */
-        private static String HtmlPage(String p_title, IEnumerable<String> p_lines)
+        private static Task<ApiResponse> HtmlPage(String p_title, IEnumerable<String> p_lines)
         {
             String adm_data = "<html>\r\n<head><meta charset=\"utf-8\"><title>" + p_title + "</title></head>\r\n<body>\r\n";
             foreach (String line in p_lines)
             {
                 adm_data = adm_data + WebUtility.HtmlEncode(line) + "<br>\r\n";
             }
-            return adm_data + "</body>\r\n</html>\r\n";
+            return Task.FromResult(new ApiResponse(adm_data + "</body>\r\n</html>\r\n",
+                                                   200,
+                                                   string.Empty,
+                                                   "text/html"
+                                                   ));
         }
 
         /* [GET] Present the Window status */
@@ -83,11 +87,7 @@ namespace Natural
             StateWriteLine(string.Format("Received request => {0} : {1}", request.Method, request.Url.ToString()));
 
             String[] lines = NativeModule.StatusLines((CDataCommunication*)mx_WStatus);
-            return Task.FromResult(new ApiResponse(HtmlPage("Natural Billing : Window status", lines),
-                                                   200,
-                                                   string.Empty,
-                                                   "text/html"
-                                                   ));
+            return HtmlPage("Natural Billing : Window status", lines);
         }
 
         /* [GET] Present the last result of each dialog */
@@ -101,11 +101,7 @@ namespace Natural
             {
                 lines = new List<String>(results.Values);
             }
-            return Task.FromResult(new ApiResponse(HtmlPage("Natural Billing : Forms", lines),
-                                                   200,
-                                                   string.Empty,
-                                                   "text/html"
-                                                   ));
+            return HtmlPage("Natural Billing : Forms", lines);
         }
 
         /*************/

@@ -30,7 +30,7 @@ public struct CObjectFORMS
 public static class NativeModule
 {
     /* Window status of a communication */
-    public static unsafe TextBox StatusBox(CDataCommunication* p_Communication)
+    private static unsafe TextBox StatusBox(CDataCommunication* p_Communication)
     {
         return (TextBox)GCHandle.FromIntPtr(p_Communication->m_WStatus).Target;
     }
